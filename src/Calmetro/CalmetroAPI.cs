@@ -281,6 +281,60 @@ namespace Calmetro
         }
 
         /// <summary>
+        /// 1ファイルを uploadfile.aspx に multipart/form-data で送信する
+        /// </summary>
+        /// <param name="filePath"></param>
+        /// <returns>成功=true / 失敗=false</returns>
+        private bool upload(string filePath)
+        {
+            just_photo_web_service service = getService();
+            if (null == service)
+            {
+                TRACEERR("サービスが取得できませんでした。");
+                return false;
+            }
+
+            if (null == _initRes)
+            {
+                TRACEERR("フォトブックの初期化処理が実行されていません。");
+                return false;
+            }
+
+            try
+            {
+                string boundary = "----quatalia" + DateTime.Now.Ticks.ToString("x");
+                byte[] head = Encoding.UTF8.GetBytes("--" + boundary + "\r\n"
+                    + "Content-Disposition: form-data; name=\"file\"; filename=\"" + Path.GetFileName(filePath) + "\"\r\n"
+                    + "Content-Type: application/octet-stream\r\n\r\n");
+                byte[] data = File.ReadAllBytes(filePath);
+                byte[] tail = Encoding.ASCII.GetBytes("\r\n--" + boundary + "--\r\n");
+
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(service.m_strUploadURL + _initRes.uploadfileId);
+                request.Method = "POST";
+                request.ContentType = "multipart/form-data; boundary=" + boundary;
+                request.CookieContainer = _cookies;
+                request.ContentLength = head.Length + data.Length + tail.Length;
+                using (Stream reqStream = request.GetRequestStream())
+                {
+                    reqStream.Write(head, 0, head.Length);
+                    reqStream.Write(data, 0, data.Length);
+                    reqStream.Write(tail, 0, tail.Length);
+                }
+
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                {
+                    TRACE_WEBRESPONSE(response);
+                    return updateCookies(request, response);
+                }
+            }
+            catch (System.Exception e)
+            {
+                TRACEERR(e);
+            }
+            return false;
+        }
+
+        /// <summary>
         /// フォトブック作成開始
         /// </summary>
         /// <returns></returns>
@@ -848,7 +902,7 @@ namespace Calmetro
             MethodName methodName = _methodName;
             if (null != methodName)
             {
-                string str = "[ quatalia.dll ]" + methodName + " : " + msg;
+                string str = "[ quatalia.dll ]" + methodName.Get() + " : " + msg;
                 System.Diagnostics.Debug.Assert(false, str);
             }
         }

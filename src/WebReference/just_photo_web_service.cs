@@ -7,6 +7,7 @@ namespace WebReference {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
+    using Calmetro;
     
     
     /// <remarks/>
