@@ -18,6 +18,18 @@ namespace Calmetro.Tests
         }
 
         [Fact]
+        public void UploadBeforeInitIsRefused()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "quatalia-upload-before-init");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "a.jpg"), "photo");
+            CalmetroAPI api = new CalmetroAPI();
+
+            Assert.False(api.uploadFiles(folder));
+            Assert.Contains(folder + " のアップロードに失敗しました", api.getErrorMsg());
+        }
+
+        [Fact]
         public void StartBeforeInitIsRefused()
         {
             CalmetroAPI api = new CalmetroAPI();

@@ -194,6 +194,12 @@ namespace Calmetro {
                     this.Url = "https://app.calmetro.example/edit/just_photo_web_service.asmx";
                     m_strUploadURL = "https://app.calmetro.example/edit/uploadfile.aspx?ulfid=";
                 }
+                string baseUrl = System.Environment.GetEnvironmentVariable("CALMETRO_URL");
+                if (!string.IsNullOrEmpty(baseUrl))
+                {
+                    this.Url = baseUrl + "just_photo_web_service.asmx";
+                    m_strUploadURL = baseUrl + "uploadfile.aspx?ulfid=";
+                }
                 System.Diagnostics.Trace.WriteLine("[ quatalia.dll ] 【just_photo_web_service】 Url is " + this.Url);
                 System.Diagnostics.Trace.WriteLine("[ quatalia.dll ] 【just_photo_web_service】 upload URL is " + m_strUploadURL);
             }
