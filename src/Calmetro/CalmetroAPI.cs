@@ -148,7 +148,7 @@ namespace Calmetro
                             System.Net.HttpWebRequest httpReq = req as System.Net.HttpWebRequest;
                             if (null != httpReq)
                             {
-                                System.Net.HttpWebResponse response = httpReq.GetResponse() as System.Net.HttpWebResponse;
+                                using (System.Net.HttpWebResponse response = httpReq.GetResponse() as System.Net.HttpWebResponse)
                                 if (null != response)
                                 {
                                     // querry cookie for the request's associated CookieContainer
@@ -639,7 +639,7 @@ namespace Calmetro
             System.Net.HttpWebRequest httpReq = req as System.Net.HttpWebRequest;
             if (null != httpReq)
             {
-                System.Net.HttpWebResponse response = httpReq.GetResponse() as System.Net.HttpWebResponse;
+                using (System.Net.HttpWebResponse response = httpReq.GetResponse() as System.Net.HttpWebResponse)
                 if (null != response)
                 {
                     // querry cookie for the request's associated CookieContainer
@@ -699,7 +699,7 @@ namespace Calmetro
             if (null != cookie &&
                 null != cookie.Name &&
                 null != cookie.Value &&
-                0 <= cookie.Value.Length &&
+                0 < cookie.Value.Length &&
                 0 == cookie.Name.CompareTo(name))
             {
                 return true;

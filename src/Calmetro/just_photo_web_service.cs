@@ -1213,7 +1213,7 @@ namespace Calmetro {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://just_photo_web_service/getOrderPhotoBookRequestAsync", RequestElementName="getOrderPhotoBookRequestAsync", RequestNamespace="http://just_photo_web_service/", ResponseElementName="getOrderPhotoBookRequestAsyncResponse", ResponseNamespace="http://just_photo_web_service/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("getOrderPhotoBookRequestAsyncResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="getOrderPhotoBookRequestAsync1")]
-        public getOrderPhotoBookResponse getOrderPhotoBookRequestAsync_(getOrderPhotoBookRequest objgetOrderPhotoBookReq) {
+        public getOrderPhotoBookResponse getOrderPhotoBookRequestAsync1(getOrderPhotoBookRequest objgetOrderPhotoBookReq) {
             object[] results = this.Invoke("getOrderPhotoBookRequestAsync1", new object[] {
                         objgetOrderPhotoBookReq});
             return ((getOrderPhotoBookResponse)(results[0]));
