@@ -44,22 +44,18 @@ namespace Calmetro {
         private ErrorInfo errorInfoField;
         
         public bool Running {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.runningField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.runningField = value;
             }
         }
         
         public bool result {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.resultField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.resultField = value;
             }
@@ -128,11 +124,9 @@ namespace Calmetro {
         private ErrorInfo errorInfoField;
         
         public bool result {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.resultField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.resultField = value;
             }
@@ -327,11 +321,9 @@ namespace Calmetro {
         private int serviceStatusField;
 
         public bool result {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.resultField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.resultField = value;
             }
@@ -455,11 +447,9 @@ namespace Calmetro {
         private byte[] imageBufferField;
         
         public bool Result {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.resultField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.resultField = value;
             }
@@ -551,22 +541,18 @@ namespace Calmetro {
         }
         
         public bool bold {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.boldField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.boldField = value;
             }
         }
         
         public bool italic {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.italicField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.italicField = value;
             }
@@ -582,11 +568,9 @@ namespace Calmetro {
         }
         
         public bool tategaki {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.tategakiField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.tategakiField = value;
             }
@@ -611,11 +595,9 @@ namespace Calmetro {
         }
         
         public bool justFit {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.justFitField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.justFitField = value;
             }
@@ -638,11 +620,9 @@ namespace Calmetro {
         private ErrorInfo errorInfoField;
         
         public bool result {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.resultField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.resultField = value;
             }
@@ -709,11 +689,9 @@ namespace Calmetro {
         private ErrorInfo errorInfoField;
         
         public bool result {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.resultField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.resultField = value;
             }
@@ -771,11 +749,9 @@ namespace Calmetro {
         private ErrorInfo errorInfoField;
         
         public bool result {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.resultField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.resultField = value;
             }
@@ -816,22 +792,18 @@ namespace Calmetro {
         private ErrorInfo errorInfoField;
         
         public bool Running {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.runningField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.runningField = value;
             }
         }
         
         public bool result {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.resultField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.resultField = value;
             }
@@ -870,11 +842,9 @@ namespace Calmetro {
         private ErrorInfo errorInfoField;
         
         public bool result {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.resultField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.resultField = value;
             }
@@ -920,11 +890,9 @@ namespace Calmetro {
         }
         
         public bool updateUserId {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.updateUserIdField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.updateUserIdField = value;
             }
@@ -943,11 +911,9 @@ namespace Calmetro {
         private ErrorInfo errorInfoField;
         
         public bool result {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.resultField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.resultField = value;
             }
@@ -1133,11 +1099,9 @@ namespace Calmetro {
         private ErrorInfo errorInfoField;
         
         public bool result {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.resultField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.resultField = value;
             }
@@ -1236,11 +1200,9 @@ namespace Calmetro {
         private ErrorInfo errorInfoField;
         
         public bool result {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.resultField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.resultField = value;
             }
