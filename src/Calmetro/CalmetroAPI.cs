@@ -143,9 +143,7 @@ namespace Calmetro
                         if (null != _initRes.CorgiServInfo.SessionID)
                         {
                             // session 情報を初期化した後、、 set-cookie の取る
-                            System.Net.WebRequest req = service.m____req;
-
-                            System.Net.HttpWebRequest httpReq = req as System.Net.HttpWebRequest;
+                            System.Net.HttpWebRequest httpReq = service.m____req as System.Net.HttpWebRequest;
                             if (null != httpReq)
                             {
                                 using (System.Net.HttpWebResponse response = httpReq.GetResponse() as System.Net.HttpWebResponse)
@@ -535,23 +533,19 @@ namespace Calmetro
         public void TRACE(string msg)
         {
             string add;
-            MethodName methodName = _methodName;
-            if (null != methodName)
+            if (null != _methodName)
             {
-                string name = methodName.Get();
-                add = name + " - " + msg;
+                add = _methodName.Get() + " - " + msg;
             }
             else
             {
                 add = msg;
             }
 
-            bool fUseLog = _logOn;
             // トレース ****************
-            string str = "[ quatalia.dll ]" + add;
-            Trace.WriteLine(str);
+            Trace.WriteLine("[ quatalia.dll ]" + add);
             // ログファイル出力 *********
-            log(add, TraceEventType.Information, fUseLog);
+            log(add, TraceEventType.Information, _logOn);
         }
 
         private just_photo_web_service getService()
@@ -635,8 +629,7 @@ namespace Calmetro
             {
                 return false;
             }
-            System.Net.WebRequest req = service.m____req;
-            System.Net.HttpWebRequest httpReq = req as System.Net.HttpWebRequest;
+            System.Net.HttpWebRequest httpReq = service.m____req as System.Net.HttpWebRequest;
             if (null != httpReq)
             {
                 using (System.Net.HttpWebResponse response = httpReq.GetResponse() as System.Net.HttpWebResponse)
@@ -674,13 +667,11 @@ namespace Calmetro
 
         private bool checkCookiesForSession(System.Net.CookieCollection cookies)
         {
-            System.Net.Cookie cookie;
             bool bSessionChecked = false;
             bool bServerChecked = false;
 
-            foreach (System.Net.Cookie cook in cookies)
+            foreach (System.Net.Cookie cookie in cookies)
             {
-                cookie = cook;
                 TRACE_COOKIE(cookie);
                 if (true == isCookieValid(cookie, COOKIE_SESSIONID))
                 {
@@ -692,7 +683,7 @@ namespace Calmetro
                 }
             }
 
-            return (bSessionChecked && bServerChecked) ? (true) : (false);
+            return bSessionChecked && bServerChecked;
         }
         private bool isCookieValid(System.Net.Cookie cookie, string name)
         {
@@ -710,10 +701,9 @@ namespace Calmetro
 
         private void TRACEERR(string msg)
         {
-            MethodName methodName = this._methodName;
-            if (null != methodName)
+            if (null != _methodName)
             {
-                _error._methodName = methodName.Get();
+                _error._methodName = _methodName.Get();
                 _error._errMsg = _error._methodName + " - " + msg;
             }
             else
@@ -721,37 +711,29 @@ namespace Calmetro
                 _error._errMsg = msg;
             }
 
-            bool fLogOn = this._logOn;
-            string str = _error._errMsg;
-            Trace.WriteLine("[ quatalia.dll ]" + str);
+            Trace.WriteLine("[ quatalia.dll ]" + _error._errMsg);
 
-            log(str, TraceEventType.Error, fLogOn);
+            log(_error._errMsg, TraceEventType.Error, _logOn);
         }
 
         private void TRACEERR(Exception e)
         {
             if (null != e)
             {
-                MethodName methodName = this._methodName;
-                if (null != methodName)
+                if (null != _methodName)
                 {
-                    _error._methodName = methodName.Get();
+                    _error._methodName = _methodName.Get();
                     _error._errMsg = _error._methodName + e.Message;
                     _error._stackTrace = e.StackTrace;
                 }
-                bool fLogOn;
 
-                fLogOn = this._logOn;
-                string str = _error._errMsg;
-                Trace.WriteLine("[ quatalia.dll ]" + str);
+                Trace.WriteLine("[ quatalia.dll ]" + _error._errMsg);
 
-                log(str, TraceEventType.Error, fLogOn);
+                log(_error._errMsg, TraceEventType.Error, _logOn);
 
-                fLogOn = this._logOn;
-                string stackTrace = _error._stackTrace;
-                Trace.WriteLine("[ quatalia.dll ]" + stackTrace);
+                Trace.WriteLine("[ quatalia.dll ]" + _error._stackTrace);
 
-                log(stackTrace, TraceEventType.Error, fLogOn);
+                log(_error._stackTrace, TraceEventType.Error, _logOn);
             }
         }
 
@@ -826,11 +808,8 @@ namespace Calmetro
                 output += String.Format("\tPort: {0}\r\n", cook.Port);
                 output += String.Format("\tSecure: {0}\r\n", cook.Secure);
 
-                DateTime stamp = cook.TimeStamp;
-                output += String.Format("\tWhen issued: {0}\r\n", stamp);
-
-                DateTime expires = cook.Expires;
-                output += String.Format("\tExpires: {0} (expired? {1})\r\n", expires, cook.Expired);
+                output += String.Format("\tWhen issued: {0}\r\n", cook.TimeStamp);
+                output += String.Format("\tExpires: {0} (expired? {1})\r\n", cook.Expires, cook.Expired);
 
                 output += String.Format("\tDon't save: {0}\r\n", cook.Discard);
                 output += String.Format("\tComment: {0}\r\n", cook.Comment);
@@ -888,10 +867,9 @@ namespace Calmetro
         {
             if (false != _logOn)
             {
-                var traceSrc = _traceSrc;
-                if (null != traceSrc)
+                if (null != _traceSrc)
                 {
-                    traceSrc.TraceEvent(type, 0, msg);
+                    _traceSrc.TraceEvent(type, 0, msg);
                     _traceSrc.Flush();
                 }
             }
@@ -899,11 +877,9 @@ namespace Calmetro
 
         private void ASSERT(string msg)
         {
-            MethodName methodName = _methodName;
-            if (null != methodName)
+            if (null != _methodName)
             {
-                string str = "[ quatalia.dll ]" + methodName.Get() + " : " + msg;
-                System.Diagnostics.Debug.Assert(false, str);
+                System.Diagnostics.Debug.Assert(false, "[ quatalia.dll ]" + _methodName.Get() + " : " + msg);
             }
         }
 
