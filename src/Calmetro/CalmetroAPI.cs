@@ -527,7 +527,7 @@ namespace Calmetro
 
         // ステージングサーバに接続する
         public bool isStaging() { return _bStaging; }
-        public void setStaging(bool stating) { _bStaging = stating; }
+        public void setStaging(bool staging) { _bStaging = staging; }
 
         // トレース
         public void TRACE(string msg)
