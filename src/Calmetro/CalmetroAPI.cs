@@ -257,8 +257,7 @@ namespace Calmetro
             // フォルダ内のファイルを全部送信
             if (false == System.IO.Directory.Exists(folderPath))
             {
-                string msg = folderPath + " が見つかりません。";
-                TRACEERR(msg);
+                TRACEERR(folderPath + " が見つかりません。");
                 return false;
             }
 
@@ -269,8 +268,7 @@ namespace Calmetro
                 ret = upload(file.FullName);
                 if (false == ret)
                 {
-                    string msg = folderPath + " のアップロードに失敗しました。";
-                    TRACEERR(msg);
+                    TRACEERR(folderPath + " のアップロードに失敗しました。");
 
                     break;
                 }
@@ -858,8 +856,7 @@ namespace Calmetro
         private void trace(string msg, TraceEventType type, bool logOn)
         {
             // トレース ****************
-            string str = "[ quatalia.dll ]" + msg;
-            Trace.WriteLine(str);
+            Trace.WriteLine("[ quatalia.dll ]" + msg);
             // ログファイル出力 *********
             log(msg, type, logOn);
         }
