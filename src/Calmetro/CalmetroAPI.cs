@@ -143,7 +143,7 @@ namespace Calmetro
                         if (null != _initRes.CorgiServInfo.SessionID)
                         {
                             // session 情報を初期化した後、、 set-cookie の取る
-                            System.Net.HttpWebRequest httpReq = service.m____req as System.Net.HttpWebRequest;
+                            System.Net.HttpWebRequest httpReq = service.m_lastRequest as System.Net.HttpWebRequest;
                             if (null != httpReq)
                             {
                                 using (System.Net.HttpWebResponse response = httpReq.GetResponse() as System.Net.HttpWebResponse)
@@ -621,13 +621,13 @@ namespace Calmetro
         private bool updateCookies()
         {
             // 一旦、 service を取得するのは、
-            // service のメンバ変数 m____req から、HttpWebRequest と cookie container が参照できるらしい
+            // service のメンバ変数 m_lastRequest から、HttpWebRequest と cookie container が参照できるらしい
             just_photo_web_service service = getService();
             if (null == service)
             {
                 return false;
             }
-            System.Net.HttpWebRequest httpReq = service.m____req as System.Net.HttpWebRequest;
+            System.Net.HttpWebRequest httpReq = service.m_lastRequest as System.Net.HttpWebRequest;
             if (null != httpReq)
             {
                 using (System.Net.HttpWebResponse response = httpReq.GetResponse() as System.Net.HttpWebResponse)

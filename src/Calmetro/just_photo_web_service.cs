@@ -17,15 +17,15 @@ namespace Calmetro {
         
         public string m_strUploadURL;
 
-        public System.Uri m____uri;
+        public System.Uri m_lastUri;
 
-        public System.Net.WebRequest m____req;
+        public System.Net.WebRequest m_lastRequest;
 
         protected override System.Net.WebRequest GetWebRequest(System.Uri uri)
         {
-            m____uri = uri;
+            m_lastUri = uri;
             System.Net.WebRequest request = base.GetWebRequest(uri);
-            m____req = request;
+            m_lastRequest = request;
             return request;
         }    
         
@@ -181,8 +181,8 @@ namespace Calmetro {
 
 		public just_photo_web_service(bool staging)
         {
-             this.m____uri = null;
-            this.m____req = null;
+             this.m_lastUri = null;
+            this.m_lastRequest = null;
             try
             {
                 if (staging)
@@ -212,8 +212,8 @@ namespace Calmetro {
         
         public just_photo_web_service()
         {
-            this.m____uri = null;
-            this.m____req = null;
+            this.m_lastUri = null;
+            this.m_lastRequest = null;
             try
             {
                 this.Url = "https://app.calmetro.example/edit/just_photo_web_service.asmx";
