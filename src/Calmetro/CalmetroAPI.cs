@@ -747,10 +747,10 @@ namespace Calmetro
                 else
                 {
                     StreamReader sr;
-                    System.Text.Encoding jpne = System.Text.Encoding.GetEncoding("shift_jis");
+                    System.Text.Encoding shiftJis = System.Text.Encoding.GetEncoding("shift_jis");
                     try
                     {
-                        sr = new StreamReader(resStream, jpne);
+                        sr = new StreamReader(resStream, shiftJis);
 
                         trace(sr.ReadToEnd(), TraceEventType.Information, _logOn);
                         sr.Close();
@@ -779,8 +779,8 @@ namespace Calmetro
                 System.IO.Stream resStream = webRes.GetResponseStream();
                 if (null != resStream)
                 {
-                    System.Text.Encoding jpne = System.Text.Encoding.GetEncoding("shift_jis");
-                    sr = new StreamReader(resStream, jpne);
+                    System.Text.Encoding shiftJis = System.Text.Encoding.GetEncoding("shift_jis");
+                    sr = new StreamReader(resStream, shiftJis);
                     TRACE(sr.ReadToEnd());
                     sr.Close();
                 }
